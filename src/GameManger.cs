@@ -315,9 +315,8 @@ public class GameManger : MonoBehaviour {
 			RenderSettings.skybox= skybox2;
 		}
 		if (AnimalSelection.boar == 3) {
-			// Boar level 3 enables move1, unlike the other boar levels, which enable move2.
 			Bolv3.SetActive (true);
-			move1.enabled = true;
+			move2.enabled = true;
 			RenderSettings.skybox = skybox5;
 		}
 		if (AnimalSelection.boar == 4) {
@@ -624,9 +623,9 @@ public class GameManger : MonoBehaviour {
 			checkLevel = true;
 		}
 
-		// Loss when live friends drop below the level's required count or the timer ends. Both
-		// outcomes can start in the same frame, and Fail is likewise restarted every frame.
-		if (Frinds.Length < noOfFriend || TimeOver)
+		// Loss when live friends drop below the level's required count or the timer ends, while the
+		// level is not won. Fail is likewise restarted every frame.
+		else if (Frinds.Length < noOfFriend || TimeOver)
 			
  {
 			StartCoroutine ("Fail");
@@ -834,12 +833,14 @@ public class GameManger : MonoBehaviour {
 			// LoadLevel takes effect at frame end, so the click sound still starts. The sound
 			// survives the reload only if its "Click" object is kept across scenes.
 			Application.LoadLevel (Application.loadedLevel);
+		Time.timeScale = 1;
 		ausioSource.GetComponent<AudioSource>().PlayOneShot(click);
 		
 	}
 	public void home(){
 		
 		Application.LoadLevel ("Loading");
+		Time.timeScale = 1;
 		ausioSource.GetComponent<AudioSource>().PlayOneShot(click);
 		AdsManager.Instance.HideAdmobSmallBannerAtTopLeft();
 		AdsManager.Instance.HideAdmobSmallBannerAtTopRight();
@@ -896,15 +897,13 @@ public class GameManger : MonoBehaviour {
 		int minute=time/60;
 		while (time > 0) { 
 			time--; 
-			// Minute drops whenever the remaining seconds cross a whole minute, e.g. 120 -> 60
+			// Minute drops when the remaining seconds pass below a whole minute, e.g. 120 -> 119
 			// makes minute go from 2 to 1.
-			if (time%60== 0 ) 
+			if (time%60== 59 ) 
 			{ 
 				minute--; 
 			}
-			// At exactly 60 this falls to the else branch and prints the raw seconds with minute
-			// already lowered, so 60 shows "00:60".
-			if(time>60)
+			if(time>=60)
 			{
 				// time - (time/60)*60 is the seconds part, equal to time % 60; e.g. 75 gives 15.
 				if(time-(time/60)*60>9) {

@@ -38,9 +38,7 @@ public class Menu : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		// GetKey is true on every frame the key is held, so the panel is reactivated and the click
-		// replays each frame.
-		if (Input.GetKey (KeyCode.Escape)) {
+		if (Input.GetKeyDown (KeyCode.Escape)) {
 			exitPanel.SetActive(true);
 			buttons.SetActive(false);
 			ausioSource.GetComponent<AudioSource>().PlayOneShot(click);

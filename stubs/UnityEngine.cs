@@ -212,11 +212,6 @@ namespace UnityEngine
 	/// <summary>A key the host presses is down for the next frame only.</summary>
 	public static class Input
 	{
-		public static bool GetKey(KeyCode key)
-		{
-			return Engine.key == key;
-		}
-
 		public static bool GetKeyDown(KeyCode key)
 		{
 			return Engine.key == key;

@@ -15,7 +15,7 @@ namespace UnityEngine
 		/// <summary>The first T on an object active in the hierarchy, in scene order, enabled or not.</summary>
 		public static T FindObjectOfType<T>() where T : Object
 		{
-			return Engine.objects.Where(o => o.activeInHierarchy).SelectMany(o => o.components).OfType<T>().FirstOrDefault();
+			return Engine.Active<T>().FirstOrDefault();
 		}
 
 		/// <summary>Takes the object (and what it holds) out of the scene at the end of the frame.</summary>

@@ -85,6 +85,7 @@ public class GameManger : MonoBehaviour {
 	bool TimeOver=false;
 	int noOfFriend;
 	bool checkLevel = false;
+	bool failed = false;
 	private static GameManger instance;
 	public static GameManger Instance{
 		get{ return instance;}
@@ -615,9 +616,10 @@ public class GameManger : MonoBehaviour {
 		print (Animals.Length);
 		print (Frinds.Length);
 
-		// Win condition: no "Enemy" objects remain. This stays true every later frame, so Complete
-		// is started again each frame; the ad flag keeps the ads to one showing.
-		if (Animals.Length == 0) {
+		// Win condition: no "Enemy" objects remain while the level is not lost. This stays true
+		// every later frame, so Complete is started again each frame; the ad flag keeps the ads to
+		// one showing.
+		if (Animals.Length == 0 && !failed) {
 			
 			StartCoroutine ("Complete");
 			checkLevel = true;
@@ -628,6 +630,7 @@ public class GameManger : MonoBehaviour {
 		else if (Frinds.Length < noOfFriend || TimeOver)
 			
  {
+			failed = true;
 			StartCoroutine ("Fail");
 
 		} 

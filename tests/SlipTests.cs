@@ -17,13 +17,19 @@ public class SlipTests : Play
 	}
 
 	[Fact]
-	public void AWonLevelDoesNotFailWhenTheCountdownEnds()
+	public void ALevelShowsOneResult()
 	{
 		Level("hippo", "hipo1");
 		Win();
 		Run("wait 80");
 		Assert.True(Shown("completePanel"));
 		Assert.False(Shown("failPanel"));
+		Run("tap restart", "wait 1");
+		for (var shot = 0; shot < 12; shot++)
+			Run("shoot Friend");
+		Win();
+		Assert.True(Shown("failPanel"));
+		Assert.False(Shown("completePanel"));
 	}
 
 	[Fact]

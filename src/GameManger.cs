@@ -889,7 +889,7 @@ public class GameManger : MonoBehaviour {
 		
 	}
 	/// <summary>
-	/// Counts down from time seconds, writing "0M:SS" once per real second via WaitForSeconds, so
+	/// Counts down from time seconds, writing "0M:SS" once per game-time second via WaitForSeconds, so
 	/// it stalls while timeScale is 0. Example: time 90 starts minute at 1; after the first tick
 	/// time is 89 and shows "01:29". When time reaches 0, TimeOver is set and Update's fail check
 	/// fires.
